@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using MessageContractService;
 using Xunit;
 
 namespace MessageContractService.Tests
