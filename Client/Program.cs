@@ -13,12 +13,12 @@ namespace Client
             request.StudentName = "jdoe";
             request.SecurityKey = "YOUR_SECURITY_KEY";
 
-            StudentResponse reponse = proxy.GetStudent(request);
+            StudentResponse response = proxy.GetStudent(request);
 
 
-            Console.WriteLine("Name : " + reponse.StudentName);
-            Console.WriteLine("Department : " + reponse.Department);
-            Console.WriteLine("Year : " + reponse.Year);
+            Console.WriteLine("Name : " + response.StudentName);
+            Console.WriteLine("Department : " + response.Department);
+            Console.WriteLine("Year : " + response.Year);
             Console.ReadKey();
         }
     }
